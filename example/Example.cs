@@ -14,5 +14,5 @@ foreach (string text in args.Skip(1))
 {
 	Time.frameCount += 30;
 	typeof(BtnCollider).GetMethod("OnTriggerEnter", hidden)!.Invoke(new BtnCollider { relatedText = text }, new object[] { new Collider() });
-	Console.WriteLine("page " + MenuPatch.page2 + ", on: " + string.Join(", ", MenuPatch.enabledButtons));
+	Console.WriteLine("page " + MenuPatch.currentPage + ", on: " + string.Join(", ", MenuPatch.enabledButtons));
 }

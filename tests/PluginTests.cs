@@ -23,7 +23,7 @@ public class PluginTests
 			Time.frameCount = frame;
 			typeof(BtnCollider).GetMethod("OnTriggerEnter", hidden).Invoke(new BtnCollider { relatedText = text }, new object[] { new Collider() });
 		}
-		Assert.Equal(1, MenuPatch.page2);
+		Assert.Equal(1, MenuPatch.currentPage);
 		Assert.Equal(new[] { "0:Fly", "1:Fly" }, MenuPatch.enabledButtons);
 	}
 }

@@ -11,49 +11,49 @@ namespace ModMenuPatch.HarmonyPatches
 		/// </summary>
 		private void OnTriggerEnter(Collider collider)
 		{
-			if (MenuPatch.page2 == 0 && Time.frameCount >= MenuPatch.framePressCooldown + 30)
+			if (MenuPatch.currentPage == 0 && Time.frameCount >= MenuPatch.framePressCooldown + 30)
 			{
 				MenuPatch.Toggle(this.relatedText);
 				// Setting the cooldown here also stops the later page checks in this same call,
-				// even if the Toggle changed page2.
+				// even if the Toggle changed currentPage.
 				MenuPatch.framePressCooldown = Time.frameCount;
 			}
-			if (MenuPatch.page2 == 1 && Time.frameCount >= MenuPatch.framePressCooldown + 30)
+			if (MenuPatch.currentPage == 1 && Time.frameCount >= MenuPatch.framePressCooldown + 30)
 			{
 				MenuPatch.Toggle2(this.relatedText);
 				MenuPatch.framePressCooldown = Time.frameCount;
 			}
-			if (MenuPatch.page2 == 2 && Time.frameCount >= MenuPatch.framePressCooldown + 30)
+			if (MenuPatch.currentPage == 2 && Time.frameCount >= MenuPatch.framePressCooldown + 30)
 			{
 				MenuPatch.Toggle3(this.relatedText);
 				MenuPatch.framePressCooldown = Time.frameCount;
 			}
-			if (MenuPatch.page2 == 3 && Time.frameCount >= MenuPatch.framePressCooldown + 30)
+			if (MenuPatch.currentPage == 3 && Time.frameCount >= MenuPatch.framePressCooldown + 30)
 			{
 				MenuPatch.Toggle4(this.relatedText);
 				MenuPatch.framePressCooldown = Time.frameCount;
 			}
-			if (MenuPatch.page2 == 4 && Time.frameCount >= MenuPatch.framePressCooldown + 30)
+			if (MenuPatch.currentPage == 4 && Time.frameCount >= MenuPatch.framePressCooldown + 30)
 			{
 				MenuPatch.Toggle5(this.relatedText);
 				MenuPatch.framePressCooldown = Time.frameCount;
 			}
-			if (MenuPatch.page2 == 5 && Time.frameCount >= MenuPatch.framePressCooldown + 30)
+			if (MenuPatch.currentPage == 5 && Time.frameCount >= MenuPatch.framePressCooldown + 30)
 			{
 				MenuPatch.Toggle6(this.relatedText);
 				MenuPatch.framePressCooldown = Time.frameCount;
 			}
-			if (MenuPatch.page2 == 6 && Time.frameCount >= MenuPatch.framePressCooldown + 30)
+			if (MenuPatch.currentPage == 6 && Time.frameCount >= MenuPatch.framePressCooldown + 30)
 			{
 				MenuPatch.Toggle7(this.relatedText);
 				MenuPatch.framePressCooldown = Time.frameCount;
 			}
-			if (MenuPatch.page2 == 7 && Time.frameCount >= MenuPatch.framePressCooldown + 30)
+			if (MenuPatch.currentPage == 7 && Time.frameCount >= MenuPatch.framePressCooldown + 30)
 			{
 				MenuPatch.Toggle8(this.relatedText);
 				MenuPatch.framePressCooldown = Time.frameCount;
 			}
-			if (MenuPatch.page2 == 8 && Time.frameCount >= MenuPatch.framePressCooldown + 30)
+			if (MenuPatch.currentPage == 8 && Time.frameCount >= MenuPatch.framePressCooldown + 30)
 			{
 				MenuPatch.Toggle9(this.relatedText);
 				MenuPatch.framePressCooldown = Time.frameCount;

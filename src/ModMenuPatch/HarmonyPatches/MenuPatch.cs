@@ -4,7 +4,7 @@ namespace ModMenuPatch.HarmonyPatches
 {
 	internal class MenuPatch
 	{
-		public static int page2;
+		public static int currentPage;
 		public static int framePressCooldown;
 		public static List<string> enabledButtons = new List<string>();
 
@@ -22,7 +22,7 @@ namespace ModMenuPatch.HarmonyPatches
 		{
 			if (text == "Next Page")
 			{
-				page2 = (page + 1) % 9;
+				currentPage = (page + 1) % 9;
 			}
 			else if (!enabledButtons.Remove(page + ":" + text))
 			{
